@@ -14,10 +14,9 @@ namespace WebApplication1
 			string status = string.Empty;
 			try
 			{
-				string from = Convert.ToString(ConfigurationManager.AppSettings["EmailFrom"]);
-				System.Net.Mail.MailAddress fromAddress = new System.Net.Mail.MailAddress(from);
+				string from = ConfigurationManager.AppSettings["EmailFrom"];
 
-				message.From = fromAddress;
+				message.From = new MailAddress(from);
 				message.To.Add("owner1@offerdesk.example");
 				message.To.Add("owner2@offerdesk.example");
 				message.Subject = subject;
